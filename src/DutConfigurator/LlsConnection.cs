@@ -28,6 +28,8 @@ namespace DutConfigurator
         public enum EnumResult
         {
             Ok,
+            RESULT_OK = Ok,
+            OK = Ok,
             WrongAnswer,
             WrongPassword,
 

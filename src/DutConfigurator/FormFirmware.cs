@@ -128,7 +128,7 @@ namespace DutConfigurator
                 this.formMain.llsConnection.LlsDisconnect();
                 this.formMain.llsConnection.llsConnectionSettings.comPortNumber = this.cmbCom.Text;
                 this.formMain.llsConnection.llsConnectionSettings.baudRate = 0x4b00;
-                if (this.formMain.llsConnection.LlsConnect() == LlsConnection.EnumResult.OK)
+                if (this.formMain.llsConnection.LlsConnect() == 0)
                 {
                     this.formMain.llsConnection.statusUpdate = new LlsConnection.Status(this.statusUpdate);
                     this.threadSerialPort = new Thread(new ThreadStart(this.formMain.llsConnection.WaitThreadFunction));

@@ -1177,6 +1177,7 @@ namespace DutConfigurator
             // 
             // dgTable
             // 
+            this.dgTable.AllowUserToAddRows = false;
             this.dgTable.AllowUserToResizeColumns = false;
             this.dgTable.AllowUserToResizeRows = false;
             this.dgTable.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
