@@ -227,9 +227,9 @@ class Sensor:
                 return
             if block[0] == 0 and expected == 0:
                 if eot:  # closing empty header: the transfer is over
-                    os.write(self.fd, bytes([ACK]))
                     with open(self.args.image, 'wb') as file:
                         file.write(image[:size])
+                    os.write(self.fd, bytes([ACK]))
                     return
                 size, expected = int(payload.split(b'\0')[1].split()[0]), 1
                 os.write(self.fd, bytes([ACK, CRC]))

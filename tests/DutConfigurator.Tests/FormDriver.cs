@@ -26,9 +26,9 @@ namespace DutConfigurator.Tests
         /// <summary>
         /// Call the handler and return the texts of the message boxes it showed, each closed as soon as it shows
         /// </summary>
-        public static List<string> Click(object form, string handler)
+        public static List<string> Click(object form, string handler, EventArgs args = null)
         {
-            return AnswerMessageBoxes(() => form.GetType().GetMethod(handler, Members).Invoke(form, new object[] { form, EventArgs.Empty }));
+            return AnswerMessageBoxes(() => form.GetType().GetMethod(handler, Members).Invoke(form, new object[] { form, args ?? EventArgs.Empty }));
         }
 
         public static List<string> AnswerMessageBoxes(Action action)

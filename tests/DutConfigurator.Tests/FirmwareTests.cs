@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using Xunit;
+
+namespace DutConfigurator.Tests
+{
+    /// <summary>
+    /// Firmware update through the sensor's bootloader, as FormFirmware drives it
+    /// </summary>
+    public class FirmwareTests
+    {
+        [Fact]
+        public void TheBootloaderIsEnteredAndLeftForTheMainProgram()
+        {
+            using (SensorStandIn sensor = new SensorStandIn())
+            {
+                LlsConnection connection = sensor.Connect();
+                Assert.Equal(LlsConnection.EnumResult.Ok, connection.LlsBootloaderEnable());
+                Assert.Equal(LlsConnection.EnumResult.NoAnswer, connection.LlsReadLevel());
+
+                Assert.Equal(LlsConnection.EnumResult.Ok, connection.LlsRunMainProgramm());
+                Assert.Equal(LlsConnection.EnumResult.Ok, connection.LlsReadLevel());
+                connection.LlsDisconnect();
+            }
+            using (SensorStandIn sensor = new SensorStandIn(options: "--protected"))
+            {
+                LlsConnection connection = sensor.Connect();
+                Assert.Equal(LlsConnection.EnumResult.FlashProtected, connection.LlsBootloaderEnable());
+                connection.LlsDisconnect();
+            }
+        }
+
+        [Fact]
+        public void WaitingCatchesThePowerOnAndStopsWhenAsked()
+        {
+            using (SensorStandIn sensor = new SensorStandIn())
+            {
+                LlsConnection connection = sensor.Connect();
+                List<bool> status = new List<bool>();
+                connection.statusUpdate = status.Add;
+                Thread wait = new Thread(connection.WaitThreadFunction);
+                wait.Start();
+                sensor.PowerCycle();
+                Assert.True(wait.Join(5000));
+                Assert.Equal(new[] { true }, status);
+                Assert.Equal(LlsConnection.EnumResult.NoAnswer, connection.LlsReadLevel());   // in the bootloader
+
+                wait = new Thread(connection.WaitThreadFunction);
+                connection.shouldStop = false;
+                wait.Start();
+                connection.RequestStop();
+                Assert.True(wait.Join(2000));
+                connection.LlsDisconnect();
+            }
+        }
+
+        [Fact]
+        public void TheFirmwareArrivesWholeWithItsProgress()
+        {
+            byte[] firmware = new byte[2500];
+            new Random(1).NextBytes(firmware);
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, firmware);
+            using (SensorStandIn sensor = new SensorStandIn())
+            {
+                LlsConnection connection = sensor.Connect();
+                List<int> progress = new List<int>();
+                connection.ymodem.progressUpdate = (position, max) => progress.Add(max - position);
+                connection.LlsBootloaderEnable();
+
+                Assert.Equal(LlsConnection.EnumResult.Ok, connection.LlsBootloaderSendBinary(file));
+
+                Assert.Equal(firmware, File.ReadAllBytes(sensor.Image));
+                Assert.Equal(new[] { 1476, 452, 0 }, progress);
+                connection.LlsDisconnect();
+            }
+            using (SensorStandIn sensor = new SensorStandIn(options: "--cancel-update"))
+            {
+                LlsConnection connection = sensor.Connect();
+                connection.LlsBootloaderEnable();
+                Assert.Equal(LlsConnection.EnumResult.WrongAnswer, connection.LlsBootloaderSendBinary(file));
+                Assert.False(File.Exists(sensor.Image));
+                connection.LlsDisconnect();
+            }
+            File.Delete(file);
+        }
+    }
+}
