@@ -117,7 +117,7 @@ namespace ZedGraph
                 double xValue = XAxis.Scale.Min + (XAxis.Scale.Max - XAxis.Scale.Min) * i / divisions;
                 double yValue = YAxis.Scale.Min + (YAxis.Scale.Max - YAxis.Scale.Min) * i / divisions;
                 g.DrawString(xValue.ToString("0"), font, Brushes.Black, x - 12, chart.Bottom + 2);
-                g.DrawString(yValue.ToString("0"), font, Brushes.Black, bounds.Left + 2, y - 6);
+                g.DrawString(yValue.ToString("0.##"), font, Brushes.Black, bounds.Left + 2, y - 6);
             }
             g.DrawRectangle(Pens.Black, chart);
 
