@@ -581,7 +581,7 @@ namespace DutConfigurator
             // 
             // cmbThermoType
             // 
-            this.cmbThermoType.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourceDutSettings, "ThermoCompensationType", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbThermoType.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourceDutSettings, "ThermoCompensationType", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation));
             this.cmbThermoType.DataSource = this.bindingSourceDutSettings;
             this.cmbThermoType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbThermoType.FormattingEnabled = true;
@@ -886,7 +886,7 @@ namespace DutConfigurator
             // 
             // cmbPeriodicOutput
             // 
-            this.cmbPeriodicOutput.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourceDutSettings, "PeriodicSendType", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbPeriodicOutput.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourceDutSettings, "PeriodicSendType", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation));
             this.cmbPeriodicOutput.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbPeriodicOutput.FormattingEnabled = true;
             this.cmbPeriodicOutput.Items.AddRange(new object[] {
@@ -946,7 +946,7 @@ namespace DutConfigurator
             // 
             // cmbFluidType
             // 
-            this.cmbFluidType.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourceDutSettings, "WaterMode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbFluidType.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourceDutSettings, "WaterMode", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation));
             this.cmbFluidType.DataSource = this.bindingSourceDutSettings;
             this.cmbFluidType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbFluidType.FormattingEnabled = true;
@@ -1683,7 +1683,7 @@ namespace DutConfigurator
             // 
             // cmbRs485Speed
             // 
-            this.cmbRs485Speed.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourceDutSettings, "Rs485Speed", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbRs485Speed.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourceDutSettings, "Rs485Speed", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation));
             this.cmbRs485Speed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRs485Speed.FormattingEnabled = true;
             this.cmbRs485Speed.Items.AddRange(new object[] {
@@ -1707,7 +1707,7 @@ namespace DutConfigurator
             // 
             // cmbRs232Speed
             // 
-            this.cmbRs232Speed.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourceDutSettings, "Rs232Speed", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cmbRs232Speed.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bindingSourceDutSettings, "Rs232Speed", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation));
             this.cmbRs232Speed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRs232Speed.FormattingEnabled = true;
             this.cmbRs232Speed.Items.AddRange(new object[] {
@@ -1884,6 +1884,7 @@ namespace DutConfigurator
             this.button1.TabIndex = 28;
             this.button1.Text = "Прочесть";
             this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.bTest_Click);
             // 
             // label42
             // 

@@ -105,7 +105,7 @@ namespace DutConfigurator
 
         public void StartPolling()
         {
-            tmrPolling.Stop();
+            tmrPolling.Start();
             bindingSourceDutSettings.ResetBindings(false);
         }
 

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace DutConfigurator.Tests
@@ -15,14 +17,28 @@ namespace DutConfigurator.Tests
         public void TheBootloaderIsEnteredAndLeftForTheMainProgram()
         {
             using (SensorStandIn sensor = new SensorStandIn())
+            using (FormMain form = new FormMain())
             {
-                LlsConnection connection = sensor.Connect();
-                Assert.Equal(LlsConnection.EnumResult.Ok, connection.LlsBootloaderEnable());
-                Assert.Equal(LlsConnection.EnumResult.NoAnswer, connection.LlsReadLevel());
+                form.Show();
+                form.llsConnection.llsConnectionSettings.comPortNumber = sensor.Port;
+                FormDriver.AnswerMessageBoxes(form.Connect);
+                FormFirmware firmware = new FormFirmware(form);
+                firmware.Show();
+                Assert.Equal(new[] { "Загрузчик включен." }, FormDriver.Click(firmware, "bEnableBootloader_Click"));
 
-                Assert.Equal(LlsConnection.EnumResult.Ok, connection.LlsRunMainProgramm());
-                Assert.Equal(LlsConnection.EnumResult.Ok, connection.LlsReadLevel());
-                connection.LlsDisconnect();
+                FormDriver.Click(firmware, "bRunMainProgramm_Click");
+                Assert.True(form.Enabled);
+                // the main window's own polling moves the readings again
+                Label cnt = FormDriver.Get<Label>(form, "lblCntVal");
+                string before = cnt.Text;
+                Stopwatch wait = Stopwatch.StartNew();
+                Assert.Empty(FormDriver.AnswerMessageBoxes(() =>
+                {
+                    while ((cnt.Text == before) && (wait.ElapsedMilliseconds < 3000))
+                        Application.DoEvents();
+                }));
+                Assert.NotEqual(before, cnt.Text);
+                form.Disconnect();
             }
             using (SensorStandIn sensor = new SensorStandIn(options: "--protected"))
             {

@@ -83,6 +83,10 @@ namespace DutConfigurator.Tests
             {
                 FormDriver.Get<NumericUpDown>(form, "numMedian").Value = 6;
                 FormDriver.Get<RadioButton>(form, "rbVolume").Checked = true;
+                ComboBox fluid = FormDriver.Get<ComboBox>(form, "cmbFluidType");
+                Assert.True(fluid.Focus());
+                fluid.SelectedItem = EnumFluidType.Вода;
+                Assert.True(FormDriver.Get<Button>(form, "bWriteSettings").Focus());   // as the click moves the focus
 
                 Assert.Equal(new[] { "Настройки успешно записаны." }, FormDriver.Click(form, "bWriteSettings_Click"));
 
@@ -91,6 +95,7 @@ namespace DutConfigurator.Tests
                 other.LlsReadSettings();
                 Assert.Equal(6, other.settings.MedianLength);
                 Assert.True(other.settings.OutputValueVolume);
+                Assert.Equal(EnumFluidType.Вода, other.settings.WaterMode);
                 other.LlsDisconnect();
             }
         }
@@ -163,22 +168,24 @@ namespace DutConfigurator.Tests
         }
 
         [Fact]
-        public void ReadErrorsShowsEachErrorBit()
+        public void ReadErrorsOnTheOneWireTabShowsEachErrorBit()
         {
-            using (SensorStandIn sensor = new SensorStandIn())
+            using (SensorStandIn sensor = new SensorStandIn(type: 2))
             using (FormMain form = ConnectedForm(sensor))
             {
-                Assert.Equal(new[] { "Ошибки считаны." }, FormDriver.Click(form, "bTest_Click"));
+                FormDriver.Get<TabControl>(form, "tcSettings").SelectedTab = FormDriver.Get<TabPage>(form, "tbOneWire");
+                Button read = FormDriver.Get<Button>(form, "button1");
+                Assert.Equal(new[] { "Ошибки считаны." }, FormDriver.AnswerMessageBoxes(read.PerformClick));
                 FormDriver.Click(form, "tmrPolling_Tick");   // the next poll shows them
-                Assert.Equal(CheckState.Checked, FormDriver.Get<CheckBox>(form, "cbErrorNotCalibrated").CheckState);
-                Assert.Equal(CheckState.Unchecked, FormDriver.Get<CheckBox>(form, "cbErrorGen0").CheckState);
+                Assert.Equal(CheckState.Checked, FormDriver.Get<CheckBox>(form, "checkBox8").CheckState);
+                Assert.Equal(CheckState.Unchecked, FormDriver.Get<CheckBox>(form, "checkBox4").CheckState);
 
                 form.llsConnection.settings.calibrationTable.Rows.Add(0, 0);
                 form.llsConnection.settings.calibrationTable.Rows.Add(4095, 100);
                 form.llsConnection.LlsWriteCalibrationTable();
-                FormDriver.Click(form, "bTest_Click");
+                FormDriver.AnswerMessageBoxes(read.PerformClick);
                 FormDriver.Click(form, "tmrPolling_Tick");
-                Assert.Equal(CheckState.Unchecked, FormDriver.Get<CheckBox>(form, "cbErrorNotCalibrated").CheckState);
+                Assert.Equal(CheckState.Unchecked, FormDriver.Get<CheckBox>(form, "checkBox8").CheckState);
                 form.Disconnect();
             }
         }
