@@ -17,11 +17,8 @@ namespace DutConfigurator.Tests
         public void TheBootloaderIsEnteredAndLeftForTheMainProgram()
         {
             using (SensorStandIn sensor = new SensorStandIn())
-            using (FormMain form = new FormMain())
+            using (FormMain form = FormMainTests.ConnectedForm(sensor))
             {
-                form.Show();
-                form.llsConnection.llsConnectionSettings.comPortNumber = sensor.Port;
-                FormDriver.AnswerMessageBoxes(form.Connect);
                 FormFirmware firmware = new FormFirmware(form);
                 firmware.Show();
                 Assert.Equal(new[] { "Загрузчик включен." }, FormDriver.Click(firmware, "bEnableBootloader_Click"));

@@ -9,7 +9,7 @@ namespace DutConfigurator.Tests
     /// </summary>
     public class FormMainTests
     {
-        private static FormMain ConnectedForm(SensorStandIn sensor)
+        internal static FormMain ConnectedForm(SensorStandIn sensor)
         {
             FormMain form = new FormMain();
             form.Show();
