@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Data;
+using System.Text.RegularExpressions;
 
 namespace DutConfigurator
 {
@@ -10,6 +11,9 @@ namespace DutConfigurator
     /// </summary>
     public static class DataTableExtensions
     {
+        // a comma outside the quotes of a cell
+        private const string CsvSeparator = ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)";
+
         /// <summary>
         /// Metod to write the datatable to the csv file
         /// </summary>
@@ -30,7 +34,7 @@ namespace DutConfigurator
             {
                 foreach (var cell in ((DataRow)row).ItemArray)
                 {
-                    fileContent.Append("\"" + cell.ToString() + "\",");
+                    fileContent.Append("\"" + cell.ToString().Replace("\"", "\"\"") + "\",");
                 }
 
                 fileContent.Replace(",", System.Environment.NewLine, fileContent.Length - 1, 1);
@@ -56,10 +60,12 @@ namespace DutConfigurator
             
             for (int f = 1; f < Tlines.GetLength(0); f++)   //all rows
             {
-                Ttext = Tlines[f].Split(new char[] { ',' });
+                if (String.IsNullOrWhiteSpace(Tlines[f]))   //a blank line
+                    continue;
+                Ttext = Regex.Split(Tlines[f], CsvSeparator);
                 DataRow dr = dtImportedCSV.NewRow();
                 for (int n = 0; n < cnt; n++)
-                    dr[n] = Ttext[n].Trim(new char[] { '"' });
+                    dr[n] = Regex.Replace(Ttext[n], "^\"|\"$", "").Replace("\"\"", "\"");
                 dtImportedCSV.Rows.Add(dr);
             }
 
@@ -93,7 +99,9 @@ namespace DutConfigurator
 
             for (int f = 1; f < Tlines.GetLength(0); f++)   //all rows
             {
-                Ttext = Tlines[f].Split(new char[] { ',' });
+                if (String.IsNullOrWhiteSpace(Tlines[f]))   //a blank line
+                    continue;
+                Ttext = Regex.Split(Tlines[f], CsvSeparator);
                 DataRow dr = dtImportedCSV.NewRow();
                 for (int n = 0; n < cnt; n++)
                     dr[n] = Convert.ToUInt16(Ttext[n].Trim(new char[] { '"' }));

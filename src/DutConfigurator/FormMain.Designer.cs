@@ -2592,8 +2592,8 @@ namespace DutConfigurator
             // 
             // saveFileLogDialog
             // 
-            this.saveFileLogDialog.DefaultExt = "set";
-            this.saveFileLogDialog.FileName = "Settings";
+            this.saveFileLogDialog.DefaultExt = "csv";
+            this.saveFileLogDialog.FileName = "Log";
             // 
             // FormMain
             // 

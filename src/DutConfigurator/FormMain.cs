@@ -339,7 +339,15 @@ namespace DutConfigurator
 
                 if (logCsvState == true)
                 {
-                    File.AppendAllText(logCsvPath, "\"" + logCsvCounter.ToString() + "\";" + "\"" + llsConnection.settings.Cnt.ToString() + "\"\r\n");
+                    try
+                    {
+                        File.AppendAllText(logCsvPath, "\"" + logCsvCounter.ToString() + "\";" + "\"" + llsConnection.settings.Cnt.ToString() + "\"\r\n");
+                    }
+                    catch
+                    {
+                        logCsvState = false;
+                        MessageBox.Show("Ошибка записи в файл.", "Ошибка");
+                    }
                 }
 
                 logCsvCounter++;

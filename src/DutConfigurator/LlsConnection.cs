@@ -482,7 +482,7 @@ namespace DutConfigurator
                     Buff = new Byte[5];
                     LlsSerialPort.Read(Buff, 0, 5);   //read the bytes 
                     if (Buff[0] == 0x3E)    //if soh is correct
-                        if ((llsConnectionSettings.address == Buff[1]) || (Buff[1] == 0xFF))
+                        if ((llsConnectionSettings.address == Buff[1]) || (llsConnectionSettings.address == 0xFF))
                             if ((Buff[2] == 0x48) && (Buff[4] == CRC8(Buff, 5))) 
                             {
                                 if (llsConnectionSettings.address == 0xFF)
@@ -536,7 +536,7 @@ namespace DutConfigurator
                 {
                     LlsSerialPort.Read(Buff, 0, 127);   //read the bytes 
                     if (Buff[0] == 0x3E)    //if soh is correct
-                        if ((llsConnectionSettings.address == Buff[1]) || (Buff[1] == 0xFF))
+                        if ((llsConnectionSettings.address == Buff[1]) || (llsConnectionSettings.address == 0xFF))
                             if ((Buff[2] == 0x26) && (Buff[126] == CRC8(Buff, 127)))
                             {
                                 if (llsConnectionSettings.address == 0xFF)
@@ -632,7 +632,7 @@ namespace DutConfigurator
                     {
                         LlsSerialPort.Read(Buff, 0, 5);   //read the bytes 
                         if (Buff[0] == 0x3E)    //if soh is correct
-                            if ((llsConnectionSettings.address == Buff[1]) || (Buff[1] == 0xFF))
+                            if ((llsConnectionSettings.address == Buff[1]) || (llsConnectionSettings.address == 0xFF))
                                 if ((Buff[2] == 0x27) && (Buff[4] == CRC8(Buff, 5)))
                                 {
                                     if (llsConnectionSettings.address == 0xFF)
@@ -695,7 +695,7 @@ namespace DutConfigurator
                 {
                     LlsSerialPort.Read(Buff, 0, 5);   //read the bytes 
                     if (Buff[0] == 0x3E)    //if soh is correct
-                        if ((llsConnectionSettings.address == Buff[1]) || (Buff[1] == 0xFF))
+                        if ((llsConnectionSettings.address == Buff[1]) || (llsConnectionSettings.address == 0xFF))
                             if ((Buff[2] == 0x08) && (Buff[4] == CRC8(Buff, 5)))
                             {
                                 if (llsConnectionSettings.address == 0xFF)
@@ -753,7 +753,7 @@ namespace DutConfigurator
                 {
                     LlsSerialPort.Read(Buff, 0, 5);   //read the bytes 
                     if (Buff[0] == 0x3E)    //if soh is correct
-                        if ((llsConnectionSettings.address == Buff[1]) || (Buff[1] == 0xFF))
+                        if ((llsConnectionSettings.address == Buff[1]) || (llsConnectionSettings.address == 0xFF))
                             if ((Buff[2] == 0x09) && (Buff[4] == CRC8(Buff, 5)))
                             {
                                 if (llsConnectionSettings.address == 0xFF)
@@ -859,7 +859,7 @@ namespace DutConfigurator
                 {
                     LlsSerialPort.Read(Buff, 0, 5);   //read the bytes 
                     if (Buff[0] == 0x3E)    //if soh is correct
-                        if ((llsConnectionSettings.address == Buff[1]) || (Buff[1] == 0xFF))
+                        if ((llsConnectionSettings.address == Buff[1]) || (llsConnectionSettings.address == 0xFF))
                             if ((Buff[2] == 0x16) && (Buff[4] == CRC8(Buff, 5)))
                             {
                                 if (llsConnectionSettings.address == 0xFF)

@@ -109,6 +109,13 @@ namespace DutConfigurator.Tests
                     form.llsConnection.settings.calibrationTable.Rows.Add(level, level);
                 Assert.Equal(new[] { "В датчик можно записать не более 30 точек." }, FormDriver.Click(form, "bSaveTable_Click"));
                 form.Disconnect();
+
+                LlsConnection other = sensor.Connect();   // any address, as FormConnect leaves it
+                Assert.Equal(LlsConnection.EnumResult.Ok, other.LlsReadCalibrationTable());
+                Assert.Equal(new ushort[] { 0, 0, 1000, 100, 4095, 500 }, Rows(other.settings.calibrationTable));
+                other.llsConnectionSettings.address = 255;
+                Assert.Equal(LlsConnection.EnumResult.Ok, other.LlsWriteCalibrationTable());
+                other.LlsDisconnect();
             }
         }
 
@@ -124,10 +131,19 @@ namespace DutConfigurator.Tests
             table.DefaultView.Sort = "Level ASC";
             table.DefaultView.ToTable().WriteToCsvFile(file);
             DataTable loaded = DataTableExtensions.ReadCsvCalibrationTable(file);
-            File.Delete(file);
 
             Assert.Equal(new ushort[] { 100, 10, 300, 30 }, Rows(loaded));
             Assert.Equal("Уровень", loaded.Columns[0].Caption);
+
+            // a comma inside a quoted cell stays in its cell
+            DataTable cells = new DataTable();
+            cells.Columns.Add("value");
+            cells.Rows.Add("1,5");
+            cells.WriteToCsvFile(file);
+            Assert.Equal("1,5", DataTableExtensions.ReadCsvFile(file).Rows[0][0]);
+            File.WriteAllText(file, "уровень,объем\n\"1,000\",\"10\"\n");
+            Assert.Throws<System.FormatException>(() => DataTableExtensions.ReadCsvCalibrationTable(file));
+            File.Delete(file);
         }
 
         [Fact]

@@ -72,9 +72,11 @@ namespace DutConfigurator.Tests
                 connection.llsConnectionSettings.installerPassword = new byte[8];
                 Assert.Equal(LlsConnection.EnumResult.WrongPassword, connection.LlsCheckAddressAndPassword());
 
+                connection.llsConnectionSettings.address = 255;   // any address, as FormConnect leaves it
                 change = new FormNewPassword(form);
                 change.Show();
                 Assert.Equal(new[] { "Неверный настроечный пароль." }, FormDriver.Click(change, "bChange_Click"));
+                Assert.Equal(1, connection.llsConnectionSettings.address);
                 connection.LlsDisconnect();
             }
         }

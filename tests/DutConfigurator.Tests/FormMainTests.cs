@@ -96,6 +96,10 @@ namespace DutConfigurator.Tests
                 Assert.Equal(6, other.settings.MedianLength);
                 Assert.True(other.settings.OutputValueVolume);
                 Assert.Equal(EnumFluidType.Вода, other.settings.WaterMode);
+
+                other.llsConnectionSettings.address = 255;   // any address, as FormConnect leaves it
+                Assert.Equal(LlsConnection.EnumResult.Ok, other.LlsWriteSettings());
+                Assert.Equal(1, other.llsConnectionSettings.address);
                 other.LlsDisconnect();
             }
         }
@@ -162,6 +166,11 @@ namespace DutConfigurator.Tests
                 string[] lines = File.ReadAllLines(log);
                 Assert.Equal(2, lines.Length);
                 Assert.StartsWith("\"1\";", lines[1]);
+
+                FormDriver.Set(form, "logCsvPath", Path.Combine(log, "log.csv"));   // a folder that isn't there
+                FormDriver.Set(form, "logCsvState", true);
+                Assert.Equal(new[] { "Ошибка записи в файл." }, FormDriver.Click(form, "tmrPolling_Tick"));
+                Assert.Empty(FormDriver.Click(form, "tmrPolling_Tick"));   // the log is off
                 form.Disconnect();
             }
             File.Delete(log);
@@ -206,6 +215,12 @@ namespace DutConfigurator.Tests
                 Assert.Equal(new[] { "Значение полного бака записано." }, FormDriver.Click(form, "bFull_Click"));
                 Assert.InRange(settings.mainSettings.fullValue, settings.Frequency - 1000, settings.Frequency + 1000);
                 form.Disconnect();
+
+                LlsConnection other = sensor.Connect();   // any address, as FormConnect leaves it
+                Assert.Equal(LlsConnection.EnumResult.Ok, other.LlsCalibrateMin());
+                other.llsConnectionSettings.address = 255;
+                Assert.Equal(LlsConnection.EnumResult.Ok, other.LlsCalibrateMax());
+                other.LlsDisconnect();
             }
         }
 
