@@ -43,7 +43,7 @@ namespace DutConfigurator
                 if (this.openFileDialogBootloaderBin.ShowDialog() == DialogResult.OK)
                 {
                     this.formMain.llsConnection.ymodem.progressUpdate = new Ymodem.Progress(this.prorgressUpdate);
-                    if (this.formMain.llsConnection.LlsBootloaderSendBinary(this.openFileDialogBootloaderBin.FileName) == LlsConnection.EnumResult.OK)
+                    if (this.formMain.llsConnection.LlsBootloaderSendBinary(this.openFileDialogBootloaderBin.FileName) == LlsConnection.EnumResult.Ok)
                     {
                         MessageBox.Show("Прошивка обновлена.", "Информация");
                     }
@@ -63,7 +63,7 @@ namespace DutConfigurator
         {
             switch (this.formMain.llsConnection.LlsBootloaderEnable())
             {
-                case LlsConnection.EnumResult.OK:
+                case LlsConnection.EnumResult.Ok:
                     this.bootloaderEnabled = true;
                     MessageBox.Show("Загрузчик включен.", "Информация");
                     break;

@@ -40,11 +40,11 @@ namespace DutConfigurator
         {
             llsConnection.LlsConnect();
 
-            if (llsConnection.LlsReadLevel() == LlsConnection.EnumResult.RESULT_OK)
+            if (llsConnection.LlsReadLevel() == LlsConnection.EnumResult.Ok)
             {
                 pbConnected.Image = imageList.Images[0];
                 LlsConnection.EnumResult result = llsConnection.LlsCheckAddressAndPassword();
-                if (result == LlsConnection.EnumResult.RESULT_OK)
+                if (result == LlsConnection.EnumResult.Ok)
                 {
                     pbConnected.Image = imageList.Images[0];
                     MessageBox.Show("Датчик подключен. Настроечный пароль верный.", "Информация");
@@ -55,7 +55,7 @@ namespace DutConfigurator
                 }
 
                 result = llsConnection.LlsReadSettings();
-                if (result != LlsConnection.EnumResult.RESULT_OK)
+                if (result != LlsConnection.EnumResult.Ok)
                 {
                     MessageBox.Show("Ошибка чтения настроек", "Ошибка");
                 }
@@ -244,7 +244,7 @@ namespace DutConfigurator
         private void bWriteSettings_Click(object sender, EventArgs e)
         {
             LlsConnection.EnumResult result = llsConnection.LlsWriteSettings();
-            if (result == LlsConnection.EnumResult.RESULT_OK)
+            if (result == LlsConnection.EnumResult.Ok)
             {
                 llsConnection.LlsReadSettings();
                 llsConnection.LlsReadCalibrationTable();
@@ -299,7 +299,7 @@ namespace DutConfigurator
         private void bReadSettings_Click(object sender, EventArgs e)
         {
             LlsConnection.EnumResult result = llsConnection.LlsReadSettings();
-            if (result == LlsConnection.EnumResult.RESULT_OK)
+            if (result == LlsConnection.EnumResult.Ok)
             {
                 MessageBox.Show("Настройки считаны", "Информация");
             }
@@ -321,7 +321,7 @@ namespace DutConfigurator
         {
             if ((llsConnection.settings.additionalSettingsTmk24.masterMode == 2) && (llsConnection.settings.dataInfo.dutType == 1) || ((llsConnection.settings.additionalSettingsTmk2I1.masterMode == 1) && (llsConnection.settings.dataInfo.dutType == 2)))
             {
-                if (llsConnection.LlsReadAll() == LlsConnection.EnumResult.RESULT_OK)
+                if (llsConnection.LlsReadAll() == LlsConnection.EnumResult.Ok)
                 {
                     llsConnection.LlsReadCnt();
                     bindingSourceDutValues.ResetBindings(true);
@@ -332,7 +332,7 @@ namespace DutConfigurator
                     MessageBox.Show("Потеря связи с датчиком", "Информация");
                 }
             }
-            else if (llsConnection.LlsReadLevel() == LlsConnection.EnumResult.RESULT_OK)
+            else if (llsConnection.LlsReadLevel() == LlsConnection.EnumResult.Ok)
             {
                 llsConnection.LlsReadCnt();
                 bindingSourceDutValues.ResetBindings(true);
@@ -376,7 +376,7 @@ namespace DutConfigurator
         private void bEmpty_Click(object sender, EventArgs e)
         {
             LlsConnection.EnumResult result = llsConnection.LlsCalibrateMin();
-            if (result == LlsConnection.EnumResult.RESULT_OK)
+            if (result == LlsConnection.EnumResult.Ok)
             {
                 llsConnection.LlsReadSettings();
                 llsConnection.LlsReadCalibrationTable();
@@ -401,7 +401,7 @@ namespace DutConfigurator
         private void bFull_Click(object sender, EventArgs e)
         {
             LlsConnection.EnumResult result = llsConnection.LlsCalibrateMax();
-            if (result == LlsConnection.EnumResult.RESULT_OK)
+            if (result == LlsConnection.EnumResult.Ok)
             {
                 llsConnection.LlsReadSettings();
                 llsConnection.LlsReadCalibrationTable();
@@ -433,7 +433,7 @@ namespace DutConfigurator
         private void bTest_Click(object sender, EventArgs e)
         {
             LlsConnection.EnumResult result = llsConnection.LlsReadErrors();
-            if (result == LlsConnection.EnumResult.RESULT_OK)
+            if (result == LlsConnection.EnumResult.Ok)
             {
                 MessageBox.Show("Ошибки считаны.", "Информация");
             }
@@ -539,7 +539,7 @@ namespace DutConfigurator
         {
             LlsConnection.EnumResult result = llsConnection.LlsCheckAddressAndPassword();
 
-            if (result == LlsConnection.EnumResult.RESULT_OK)
+            if (result == LlsConnection.EnumResult.Ok)
             {
                 MessageBox.Show("Пароль верный. Адрес датчика: " + llsConnection.llsConnectionSettings.address.ToString() +".", "Информация");
             }
@@ -573,7 +573,7 @@ namespace DutConfigurator
             if (llsConnection.settings.calibrationTable.Rows.Count <= 30)
             {
                 LlsConnection.EnumResult result = llsConnection.LlsWriteCalibrationTable();
-                if (result == LlsConnection.EnumResult.RESULT_OK)
+                if (result == LlsConnection.EnumResult.Ok)
                 {
                     llsConnection.LlsReadSettings();
                     llsConnection.LlsReadCalibrationTable();
@@ -607,7 +607,7 @@ namespace DutConfigurator
         private void bReadTable_Click(object sender, EventArgs e)
         {
             LlsConnection.EnumResult result = llsConnection.LlsReadCalibrationTable();
-            if (result == LlsConnection.EnumResult.RESULT_OK)
+            if (result == LlsConnection.EnumResult.Ok)
             {
                 MessageBox.Show("Тарировочная таблица считана", "Информация");
             }

@@ -28,8 +28,6 @@ namespace DutConfigurator
         public enum EnumResult
         {
             Ok,
-            RESULT_OK = Ok,
-            OK = Ok,
             WrongAnswer,
             WrongPassword,
 
