@@ -42,7 +42,7 @@ namespace DutConfigurator
             {
                 if (this.openFileDialogBootloaderBin.ShowDialog() == DialogResult.OK)
                 {
-                    this.formMain.llsConnection.ymodem.progressUpdate = new Ymodem.Progress(this.prorgressUpdate);
+                    this.formMain.llsConnection.ymodem.progressUpdate = new Ymodem.Progress(this.progressUpdate);
                     if (this.formMain.llsConnection.LlsBootloaderSendBinary(this.openFileDialogBootloaderBin.FileName) == LlsConnection.EnumResult.Ok)
                     {
                         MessageBox.Show("Прошивка обновлена.", "Информация");
@@ -175,7 +175,7 @@ namespace DutConfigurator
 
         private void InitializeComponent()
         {
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(DutConfigurator.FormFirmware));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(DutConfigurator.FormFirmware));
             this.label84 = new Label();
             this.bRunMainProgramm = new Button();
             this.label83 = new Label();
@@ -315,7 +315,7 @@ namespace DutConfigurator
             base.Controls.Add(this.bEnableBootloader);
             base.Controls.Add(this.bDownloadFlash);
             base.FormBorderStyle = FormBorderStyle.FixedSingle;
-            base.Icon = (Icon) manager.GetObject("$this.Icon");
+            base.Icon = (Icon) resources.GetObject("$this.Icon");
             base.MaximizeBox = false;
             base.Name = "FormFirmware";
             this.Text = "Обновление встроенного ПО";
@@ -333,7 +333,7 @@ namespace DutConfigurator
         {
         }
 
-        private void prorgressUpdate(int curpos, int max)
+        private void progressUpdate(int curpos, int max)
         {
             this.pbSendFile.Maximum = max;
             this.pbSendFile.Value = curpos;
@@ -343,10 +343,10 @@ namespace DutConfigurator
         {
             this.cmbCom.Items.Clear();
             int num = 0;
-            foreach (string str in SerialPort.GetPortNames())
+            foreach (string portName in SerialPort.GetPortNames())
             {
                 num++;
-                this.cmbCom.Items.Add(str);
+                this.cmbCom.Items.Add(portName);
             }
             if (num == 0)
             {
