@@ -158,7 +158,7 @@ namespace DutConfigurator
                     {
                         y = cubicSpline.Interpolate(i);
                     }
-                    pointPairs.Add((double)i, y);
+                    pointPairs.Add(i, y);
                 }
 
                 pane.XAxis.MajorGrid.IsVisible = true;

@@ -154,9 +154,7 @@ namespace DutConfigurator
             perm_reversed[6] = 0x46;
             perm_reversed[7] = 0x8C;
             Byte crc8 = 0;
-            int i;
-            i = 0;
-            for (; i < msg_size - 1; ++i)
+            for (int i = 0; i < msg_size - 1; ++i)
             {
                 Byte inbyte = (Byte)(msg[i] ^ crc8);
                 crc8 = 0;
@@ -541,7 +539,7 @@ namespace DutConfigurator
                                     llsConnectionSettings.address = Buff[1];
 
                                 //clear the table
-                                int RecievedArrayLength = (int)Buff[3];
+                                int RecievedArrayLength = Buff[3];
                                 if (RecievedArrayLength <= 30)
                                 {
                                     settings.calibrationTable.Clear();
