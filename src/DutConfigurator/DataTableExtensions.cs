@@ -7,7 +7,7 @@ using System.Text.RegularExpressions;
 namespace DutConfigurator
 {
     /// <summary>
-    /// Methods for writing/reading DataTables in .cvs files
+    /// Methods for writing/reading DataTables in .csv files
     /// </summary>
     public static class DataTableExtensions
     {
