@@ -105,7 +105,8 @@ namespace DutConfigurator
 
         public void StartPolling()
         {
-            tmrPolling.Start();
+            if (llsConnection.IsOpen)
+                tmrPolling.Start();
             bindingSourceDutSettings.ResetBindings(false);
         }
 

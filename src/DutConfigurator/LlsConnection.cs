@@ -64,6 +64,14 @@ namespace DutConfigurator
         public Ymodem ymodem;
 
         /// <summary>
+        /// True if the COM port is opened
+        /// </summary>
+        public bool IsOpen
+        {
+            get { return LlsSerialPort.IsOpen; }
+        }
+
+        /// <summary>
         /// Class constructor
         /// </summary>
         public LlsConnection()

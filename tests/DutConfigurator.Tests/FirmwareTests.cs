@@ -16,6 +16,15 @@ namespace DutConfigurator.Tests
         [Fact]
         public void TheBootloaderIsEnteredAndLeftForTheMainProgram()
         {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                FormFirmware firmware = new FormFirmware(form);
+                firmware.Show();
+                firmware.Close();
+                // nothing connected: no polling, so no "Потеря связи с датчиком"
+                Assert.False(FormDriver.Get<System.Windows.Forms.Timer>(form, "tmrPolling").Enabled);
+            }
             using (SensorStandIn sensor = new SensorStandIn())
             using (FormMain form = FormMainTests.ConnectedForm(sensor))
             {
